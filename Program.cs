@@ -13,5 +13,6 @@ while (Time.timeScale > 0 && (line = Console.ReadLine()) != null) {
     if (line == "g") character.SendMessage("OnTriggerEnter2D", gate);
     if (line == "x") character.SendMessage("OnCollisionEnter2D", new Collision2D());
     character.SendMessage("Update");
-    Console.WriteLine($"x {character.transform.position.x:0.00} score {(character.olumPaneli.activeSelf ? character.sonucSkor : character.skorObje).text} best {character.bestSkor.text}{(character.olumPaneli.activeSelf ? " game over" : "")}{(character.bestSkor.color == Color.yellow ? " new best" : "")}");
+    var over = character.olumPaneli.activeSelf;
+    Console.WriteLine($"x {character.transform.position.x:0.00} score {(over ? character.sonucSkor : character.skorObje).text} best {character.bestSkor.text}{(over ? " game over" : "")}{(character.bestSkor.color == Color.yellow ? " new best" : "")}");
 }
